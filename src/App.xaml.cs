@@ -1,0 +1,10 @@
+using System.Windows;
+namespace Laba1
+{
+    /// <summary>
+    /// Логика взаимодействия для App.xaml
+    /// </summary>
+    public partial class App : Application
+    {
+    }
+}
