@@ -10,6 +10,10 @@ namespace Laba1
         public MainWindow()
         {
             InitializeComponent();
+            // Фрейм со страницей товаров в сетке окна
+            Frame f = new Frame();
+            f.Navigate(new tovar());
+            grid.Children.Add(f);
         }
     }
 }
