@@ -18,12 +18,12 @@ namespace Laba1
         {
             // Создание нового элемента списка (ListBoxItem)
             ListBoxItem b = new ListBoxItem();    
-            b.Content = TextBox.Text;// Активирование выбора нового элемента
+            b.Content = nazvanie_tovar.Text;// Активирование выбора нового элемента
             b.IsSelected = true;
             // Добавление элемента в список
             spisok_tovar.Items.Add(b);            
-            TextBox.Clear();            
-            TextBox.Focus();// Фокус обратно на TextBox для удобства
+            nazvanie_tovar.Clear();            
+            nazvanie_tovar.Focus();// Фокус обратно на TextBox для удобства
         }
     }
 }
